@@ -1,0 +1,9 @@
+namespace LanbeNix
+{
+    /// <summary>
+    /// Has no members, so an instance carries no data or behaviour.
+    /// </summary>
+    public class EmptyModel
+    {
+    }
+}
