@@ -22,7 +22,7 @@ namespace LanbeNix.Properties
 		[global::System.Configuration.ApplicationScopedSettingAttribute()]
 		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 		[global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
-		[global::System.Configuration.DefaultSettingValueAttribute("Data Source=localhost;Initial Catalog=QUAVARIAOnlieDB;User ID=kssonlineadm;Password=kssonlineadm")]
+		[global::System.Configuration.DefaultSettingValueAttribute("Data Source=localhost;Initial Catalog=QUAVARIAOnlieDB;User ID=kssonlineadm")]
 		public string QUAVARIAOnlieDBConnectionString
 		{
 			get
