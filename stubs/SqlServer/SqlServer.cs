@@ -45,7 +45,11 @@ static class SqlServer
 		while (true)
 		{
 			TcpClient client = listener.AcceptTcpClient();
-			new Thread(() => Serve(client)) { IsBackground = true }.Start();
+			new Thread(() =>
+			{
+				try { Serve(client); }
+				catch (Exception e) { Console.Error.WriteLine(e.Message); } // ends that session only
+			}) { IsBackground = true }.Start();
 		}
 	}
 

@@ -1,45 +1,55 @@
+using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Data.Linq;
+using System.Data.Linq.Mapping;
+using System.Linq;
+using System.Reflection;
 using LanbeNix;
 using Xunit;
 
 public class ChangeNotificationTests
 {
+	static readonly Type[] Entities = typeof(KSSDBDataContext).Assembly.GetTypes().Where(t => t.IsDefined(typeof(TableAttribute))).ToArray();
+
 	[Fact]
-	public void RealChangeRaisesChangingThenChangedAndEqualValueRaisesNothing()
+	public void EveryColumnRaisesChangingThenChangedOnARealChangeAndNothingOnAnEqualValue()
 	{
-		var cate = new tblA1Cate { a1CateName = "Tools" };
-		var events = new List<string>();
-		cate.PropertyChanging += (s, e) => events.Add("changing");
-		cate.PropertyChanged += (s, e) => events.Add("changed " + e.PropertyName);
+		Assert.Equal(12, Entities.Length);
+		foreach (Type type in Entities)
+			foreach (PropertyInfo column in type.GetProperties().Where(p => p.IsDefined(typeof(ColumnAttribute))))
+			{
+				object entity = Activator.CreateInstance(type);
+				var events = new List<string>();
+				((INotifyPropertyChanging)entity).PropertyChanging += (s, e) => events.Add("changing");
+				((INotifyPropertyChanged)entity).PropertyChanged += (s, e) => events.Add("changed " + e.PropertyName);
+				Type valueType = Nullable.GetUnderlyingType(column.PropertyType) ?? column.PropertyType;
+				object value = valueType == typeof(int) ? 5 : valueType == typeof(bool) ? true : valueType == typeof(DateTime) ? new DateTime(2026, 1, 2) : (object)"N1";
 
-		cate.a1CateName = "Parts";
-		Assert.Equal(new[] { "changing", "changed a1CateName" }, events);
-
-		events.Clear();
-		cate.a1CateName = "Parts";
-		Assert.Empty(events);
+				column.SetValue(entity, value);
+				Assert.Equal(new[] { "changing", "changed " + column.Name }, events);
+				events.Clear();
+				column.SetValue(entity, value);
+				Assert.Empty(events);
+			}
 	}
 
 	[Fact]
-	public void KeyCantBeSetOnceItsReferenceIsAssigned()
+	public void AForeignKeyCantBeSetOnceItsReferenceIsLoadedOrAssigned()
 	{
-		var row = new tblMeasurementItemLocation { a1MeasurementItemId = 5 };
-		var item = new tbla1MeasurementItem { a1MeasurementItemId = 7 };
-		row.tbla1MeasurementItem = item;
-		Assert.Equal(7, row.a1MeasurementItemId);
-		Assert.Same(row, Assert.Single(item.tblMeasurementItemLocations));
-		Assert.Throws<ForeignKeyReferenceAlreadyHasValueException>(() => row.a1MeasurementItemId = 8);
-
-		var tag = new tblTag();
-		var tagCate = new tblTagCate { tagCateId = 3 };
-		tagCate.tblTags.Add(tag);
-		Assert.Same(tagCate, tag.tblTagCate);
-		Assert.Equal(3, tag.tagCateId);
-		Assert.Throws<ForeignKeyReferenceAlreadyHasValueException>(() => tag.tagCateId = 4);
-
-		tagCate.tblTags.Remove(tag);
-		Assert.Null(tag.tblTagCate);
-		Assert.Equal(0, tag.tagCateId);
+		int keys = 0;
+		foreach (Type type in Entities)
+			foreach (PropertyInfo reference in type.GetProperties().Where(p => p.GetCustomAttribute<AssociationAttribute>()?.IsForeignKey == true))
+			{
+				PropertyInfo key = type.GetProperty(reference.GetCustomAttribute<AssociationAttribute>().ThisKey);
+				object entity = Activator.CreateInstance(type);
+				key.SetValue(entity, 5);
+				reference.SetValue(entity, Activator.CreateInstance(reference.PropertyType));
+				Assert.Equal(0, key.GetValue(entity));
+				var thrown = Assert.Throws<TargetInvocationException>(() => key.SetValue(entity, 8));
+				Assert.IsType<ForeignKeyReferenceAlreadyHasValueException>(thrown.InnerException);
+				keys++;
+			}
+		Assert.Equal(5, keys);
 	}
 }
