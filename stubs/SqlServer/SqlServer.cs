@@ -238,12 +238,12 @@ static class SqlServer
 			foreach (string part in Regex.Split(text, @"\r?\n[ \t]*\r?\n|;[ \t]*(?:\r?\n|$)"))
 			{
 				string sql = Regex.Replace(part, @"^(\s*--[^\n]*)+", "").Trim();
+				if (sql.Length == 0)
+					continue;
 				Match top = Regex.Match(sql, @"^SELECT\s+TOP\s*\(([^)]*)\)", RegexOptions.IgnoreCase);
 				if (top.Success)
 					sql = "SELECT" + sql.Substring(top.Length) + " LIMIT " + top.Groups[1].Value;
 				Match schema = Regex.Match(sql, @"^CREATE\s+SCHEMA\s+\[?(\w+)\]?$", RegexOptions.IgnoreCase);
-				if (sql.Length == 0)
-					continue;
 				try
 				{
 					if (schema.Success)
